@@ -1,7 +1,3 @@
-using Calculations;
-using Cip;
-using Contamination;
-using Helpers;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -742,6 +738,7 @@ namespace Servicetool
 			this.chkAutoReset.Size = new Size(15, 14);
 			this.chkAutoReset.TabIndex = 2;
 			this.chkAutoReset.UseVisualStyleBackColor = true;
+			this.chkAutoReset.CheckedChanged += new EventHandler(this.chkAutoReset_CheckedChanged);
 			this.tableLayoutPanel17.ColumnCount = 2;
 			this.tableLayoutPanel17.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 259f));
 			this.tableLayoutPanel17.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 79f));
