@@ -159,9 +159,7 @@ namespace Servicetool
 				pgbCurrLevel.Value = 0;
 				lblCurrResist.Text = "0 Ω";
 
-				// For revisions other than 3, the MTM incident text keeps its last value here.
-				if(moduleRevision == 3) //RID3
-					lblMtmCurrIncidents.Text = "0";
+				lblMtmCurrIncidents.Text = "0";
 	
 				if(moduleRevision == 3) //RID3
 					lblMtmCurrWithinTime.Text = "0 ms";
@@ -372,10 +370,11 @@ namespace Servicetool
 
 			Logger.ClearCurve(this.zg1);
 
-			recStart = (uint)scrollTimeFrom.Value;
-			// The two scrollbar spans are added, then doubled. Example: from Max 1000, Value 400
-			// and period Max 600, Value 100 give (600 + 500) × 2 = 2200 records, so recEnd = 2600.
-			uint noOfRecords = (uint)((scrollTimeFrom.Maximum - scrollTimeFrom.Value) + (scrollPeriod.Maximum - scrollPeriod.Value));
+			// Positions count two per sample. The span runs from lblTimeFrom to lblPeriod. Example:
+			// from Max 1000, Value 400 and period Max 600, Value 100 give (600 - 500) × 2 = 200, so
+			// recStart = 800 and recEnd = 1000.
+			recStart = (uint)scrollTimeFrom.Value * 2;
+			uint noOfRecords = (uint)((scrollTimeFrom.Maximum - scrollTimeFrom.Value) - (scrollPeriod.Maximum - scrollPeriod.Value));
 			noOfRecords *= 2;
 			recEnd = noOfRecords + recStart;
 
@@ -612,6 +611,8 @@ namespace Servicetool
 					picGeneralSettings.Image = Resources.Nav_Link___Settings___active;
 					lblActivePageName.Text = "General settings";
 					cmdMultiFunctionHeaderButton.Text = "Write to module";
+					cmdMultiFunctionHeaderButton.Visible = true;
+					cmdMultiFunctionHeaderButton.Enabled = true;
 					tabCtrlMain.SelectedIndex = page;
 					break;
 				case 6:
@@ -799,9 +800,9 @@ namespace Servicetool
 					activePage == 5)
 			{
 				if(MessageBox.Show(this, "Are you sure you want to write the parameters to the module?", "RID", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                    // RID3: Check the new Alarm Time and Background check
-                    if (((numMtmDetTime.Value * numMtmNumIncidents.Value) >= numMtmWithinTime.Value && numMtmWithinTime.Value > 0) ||
-                        ((numCipDetTime.Value * numCipNumIncidents.Value) >= numCipWithinTime.Value && numCipWithinTime.Value > 0))
+                    // Check the new Alarm Time and Background check in ms: revision 2 takes the within time in s
+                    if (((numMtmDetTime.Value * numMtmNumIncidents.Value) >= numMtmWithinTime.Value * (moduleRevision == 3 ? 1 : 1000) && numMtmWithinTime.Value > 0) ||
+                        ((numCipDetTime.Value * numCipNumIncidents.Value) >= numCipWithinTime.Value * (moduleRevision == 3 ? 1 : 1000) && numCipWithinTime.Value > 0))
                     {
                         MessageBox.Show(this, "Warning, the time within the alarm will occur (MTM or CIP), is larger then the 'Within Time'. Settings will not be saved to the module", "RID", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }

@@ -638,7 +638,7 @@ namespace Servicetool
 			this.pgbRecordsToGo.TabIndex = 96;
 			this.cmdLoggerCancel.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
 			this.cmdLoggerCancel.BackColor = SystemColors.Control;
-			this.cmdLoggerCancel.Enabled = false;
+			this.cmdLoggerCancel.Enabled = true;
 			this.cmdLoggerCancel.FlatStyle = FlatStyle.Flat;
 			this.cmdLoggerCancel.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdLoggerCancel.ForeColor = SystemColors.ControlText;

@@ -570,7 +570,7 @@ namespace Servicetool
                         // The date and time are written in the current culture's short date and
                         // long time formats. The readers rebuild them with DateTime.Parse, which
                         // also uses the current culture.
-                        sw.WriteLine(dt.ToShortDateString() + ";" + dt.ToLongTimeString() + ";" + (elements[0, i].ToString() + ";" + alarm));
+                        sw.WriteLine(dt.ToShortDateString() + ";" + dt.ToLongTimeString() + ";" + elements[0, i].ToString() + (dataHasAlarms ? ";" + alarm : ""));
                     }
                 }
                 catch (Exception ex) // write error occured
@@ -674,6 +674,7 @@ namespace Servicetool
                                     {
                                         loggerDataList.Add(numOfValues, res);        // resistance (converted from string to ushort)
                                     }
+                                    elements[0, numOfValues] = res;
 
                                     // check for the alarm type
                                     if (values[3].Trim(' ') == "MTM")
@@ -686,6 +687,7 @@ namespace Servicetool
                                         mtmCipDataList.Add(numOfValues, 0);
                                         contDataList.Add(numOfValues, 0);
                                         olDataList.Add(numOfValues, 0);
+                                        elements[1, numOfValues] = MASK_MTM;
                                     }
                                     else if (values[3].Trim(' ') == "MTM-CIP")
                                     {
@@ -693,6 +695,7 @@ namespace Servicetool
                                         mtmCipDataList.Add(numOfValues, 5000);
                                         contDataList.Add(numOfValues, 0);
                                         olDataList.Add(numOfValues, 0);
+                                        elements[1, numOfValues] = MASK_MTM_CIP;
                                     }
                                     else if (values[3].Trim(' ') == "Contamination")
                                     {
@@ -700,6 +703,7 @@ namespace Servicetool
                                         mtmCipDataList.Add(numOfValues, 0);
                                         contDataList.Add(numOfValues, 5000);
                                         olDataList.Add(numOfValues, 0);
+                                        elements[1, numOfValues] = MASK_POL;
                                     }
                                     else if (values[3].Trim(' ') == "Open Loop")
                                     {
@@ -707,12 +711,14 @@ namespace Servicetool
                                         mtmCipDataList.Add(numOfValues, 0);
                                         contDataList.Add(numOfValues, 0);
                                         olDataList.Add(numOfValues, 5000);
+                                        elements[1, numOfValues] = MASK_OL;
                                     } else
                                     {
                                        mtmDataList.Add(numOfValues, 0);
                                        mtmCipDataList.Add(numOfValues, 0);
                                        contDataList.Add(numOfValues, 0);
                                        olDataList.Add(numOfValues, 0);
+                                        elements[1, numOfValues] = 0;
                                     }
                                 }
                                 // no alarms
@@ -726,6 +732,8 @@ namespace Servicetool
                                     {
                                         loggerDataList.Add(numOfValues, res);        // resistance (converted from string to ushort)
                                     }
+                                    elements[0, numOfValues] = res;
+                                    elements[1, numOfValues] = 0;
                                 }
                                 else // num of columns does not match
                                 {

@@ -25,11 +25,16 @@ static class Ui
         Environment.SetEnvironmentVariable("RID_SW", sw);
         Environment.SetEnvironmentVariable("RID_HW", hw);
         Environment.SetEnvironmentVariable("RID_LOG", log);
-        var form = new frmMain();
-        form.Show();
-        if (module != "none")
-            Until(() => !Get<bool>(form, "retrieveSettings") && Get<Label>(form, "lblHwVersion").Text != "Hardware: -");
-        Pump(200);
+        frmMain form = null;
+        // Settings read with auto reset on bring its warning: it is answered with OK.
+        Answer(() =>
+        {
+            form = new frmMain();
+            form.Show();
+            if (module != "none")
+                Until(() => !Get<bool>(form, "retrieveSettings") && Get<Label>(form, "lblHwVersion").Text != "Hardware: -");
+            Pump(200);
+        });
         return form;
     }
 
@@ -45,6 +50,8 @@ static class Ui
     public static T Get<T>(object o, string name)
     {
         var t = o as Type ?? o.GetType();
+        while (t.GetField(name, Any) == null)
+            t = t.BaseType;
         return (T)t.GetField(name, Any).GetValue(o is Type ? null : o);
     }
 
