@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Servicetool;
 using Xunit;
-using ZedGraph;
+using PointPairList = ZedGraph.PointPairList;
 using static Ui;
 
 public class LoggerTests
@@ -50,8 +50,10 @@ public class LoggerTests
         {
             Fetch(form, from: 400, period: 100);
             Fetched(form);
+            Assert.Equal("0d 00:16:40", Get<Label>(form, "lblTotalTime").Text);
             Assert.Equal(400 * 3, Curve()[0].Y);
             Assert.InRange(Curve().Count, 100, 129);
+            Assert.False(Get<ProgressBar>(form, "pgbRecordsToGo").Visible);
         }
         finally { Stop(form); }
     }
@@ -102,11 +104,75 @@ public class LoggerTests
             Click(form, "picLoggerData");
             Answer(() => Click(form, "cmdUpdateFromFile"), file);
             Until(() => Get<HScrollBar>(form, "scrollTimeFrom").Maximum == 5);
+            Assert.Equal("(File selected: " + Path.GetFileName(file) + ")", Get<Label>(form, "lblFileSelected").Text);
+            Assert.False(Get<Button>(form, "cmdGetRecords").Enabled);
             Click(form, "cmdGetLoggedDataFromFile");
+            Assert.Equal(new double[] { 100, 200, 300, 400, 500 }, Curve().Select(p => p.Y));
+            Assert.Equal(new double[] { 5000, 0, 0, 0, 0 }, Curve("mtmDataList").Select(p => p.Y));
             var saved = NewPath();
             Answer(() => Click(form, "cmdMultiFunctionHeaderButton"), saved);
             Assert.Equal(rows, File.ReadAllLines(saved).Skip(3).Select(l => string.Join(";", l.Split(';').Skip(2))));
         }
         finally { Stop(form); }
+    }
+
+    [Fact]
+    public void SaveRefusesWithoutFetchedData()
+    {
+        var form = Start("3", log: Log(100));
+        try
+        {
+            Click(form, "picLoggerData");
+            Assert.Equal(new[] { "No data to save" }, Answer(() => Click(form, "cmdMultiFunctionHeaderButton")));
+            Click(form, "cmdUpdate");
+            Until(() => Get<HScrollBar>(form, "scrollTimeFrom").Maximum == 100);
+            var texts = Answer(() => Click(form, "cmdMultiFunctionHeaderButton"));
+            Assert.StartsWith("You have to press 'Get logged data from RID or File' first", Assert.Single(texts));
+        }
+        finally { Stop(form); }
+    }
+
+    [Fact]
+    public void FileReaderRefusesWrongFiles()
+    {
+        var form = Start("3");
+        try
+        {
+            Click(form, "picLoggerData");
+            var wrongHeader = NewPath();
+            File.WriteAllLines(wrongHeader, new[] { "Some other file", "", "Date;Time;Resistance" });
+            Assert.Equal(new[] { "The selected file is not valid (missing or incorrect header)" }, Answer(() => Click(form, "cmdUpdateFromFile"), wrongHeader, DialogResult.OK));
+            Assert.False(Get<Button>(form, "cmdGetLoggedDataFromFile").Enabled);
+
+            var wrongColumns = Csv(true, "100", "200");
+            Assert.Empty(Answer(() => Click(form, "cmdUpdateFromFile"), wrongColumns));
+            Assert.Equal(new[] { "The selected file is not valid (number of columns does not match)" }, Answer(() => Click(form, "cmdGetLoggedDataFromFile")));
+        }
+        finally { Stop(form); }
+    }
+
+    [Fact]
+    public void SamplesAreDecodedForEachRevision()
+    {
+        var log = NewPath();
+        File.WriteAllLines(log, new[] { "0x1064", "0x80C8", "0x212C", "0x4190", "0x0FFF", "0xFFFF", "12388" });
+        foreach (var (module, expected) in new[] {
+            ("3", new double[] { 300, 600, 900, 1200, 10000, 300 }),
+            ("2", new double[] { 8, 193, 464, 898, 10000, 8 }) })
+        {
+            var form = Start(module, hw: "210", log: log);
+            try
+            {
+                Fetch(form);
+                Fetched(form);
+                Assert.Equal(expected, Curve().Select(p => p.Y));
+                Assert.Equal(new double[] { 0, 4, 5 }, Curve("mtmDataList").Select(p => p.X));
+                Assert.Equal(new double[] { 5000, 0, 5000 }, Curve("mtmDataList").Select(p => p.Y));
+                Assert.Equal(new double[] { 1, 4 }, Curve("mtmCipDataList").Select(p => p.X));
+                Assert.Equal(new double[] { 2, 4 }, Curve("contDataList").Select(p => p.X));
+                Assert.Equal(new double[] { 3, 4 }, Curve("olDataList").Select(p => p.X));
+            }
+            finally { Stop(form); }
+        }
     }
 }
