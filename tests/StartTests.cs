@@ -36,6 +36,14 @@ public class StartTests
             Assert.Equal("Detection level [kΩ]", Get<Label>(form, "lblContaminationLevelUnits").Text);
             Assert.Equal(100, Get<NumericUpDown>(form, "numMtmWithinTime").Maximum);
             Assert.False(Get<Button>(form, "cmdCalibrateWiring").Enabled);
+            Assert.True(Get<TableLayoutPanel>(form, "pnlCip").Enabled);
+        }
+        finally { Stop(form); }
+        form = Start("2", hw: "200");
+        try
+        {
+            Assert.False(Get<TableLayoutPanel>(form, "pnlCip").Enabled);
+            Assert.False(Get<TableLayoutPanel>(form, "pnlLogger").Enabled);
         }
         finally { Stop(form); }
     }
