@@ -124,7 +124,7 @@ namespace Servicetool
                                     }
                                     while ((retBuf[1] != 0x38) && (trial > 0));
 
-                                    if ((trial > 0) && (retBuf[1] == 0x38))
+                                    if (retBuf[1] == 0x38)
                                         updateModule = false;
                                 }
                             }
@@ -150,7 +150,7 @@ namespace Servicetool
                                     }
                                     while ((retBuf[1] != 0x39) && (trial > 0));
 
-                                    if ((trial > 0) && (retBuf[1] == 0x39))
+                                    if (retBuf[1] == 0x39)
                                         resetModule = false;
                                 }
                             }
@@ -203,7 +203,7 @@ namespace Servicetool
                                     }
                                     while ((retBuf[1] != 0x80) && (trial > 0));
 
-                                    if ((trial > 0) && (retBuf[1] == 0x80))
+                                    if (retBuf[1] == 0x80)
                                     {
                                         SetMtmLevel((Convert.ToUInt32(retBuf[2]) + (Convert.ToUInt32(retBuf[3]) << 8)).ToString());
                                         SetMtmDetTime((Convert.ToUInt32(retBuf[4]) + (Convert.ToUInt32(retBuf[5]) << 8)).ToString());
@@ -257,7 +257,7 @@ namespace Servicetool
                                     }
                                     while ((retBuf[1] != 0x40) && (trial > 0));
 
-                                    if ((trial > 0) && (retBuf[1] == 0x40))
+                                    if (retBuf[1] == 0x40)
                                     {
                                         // The record count is a 24-bit low-byte-first value in
                                         // both revisions. Bytes 0x10, 0x27, 0x00 give 10000.
@@ -294,6 +294,9 @@ namespace Servicetool
                                 if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
+                                    // A failed read leaves the buffer as it was, so the last
+                                    // block's echo is cleared first.
+                                    retBuf[1] = 0x00;
                                     int trial = 5;
 
                                     do
@@ -303,7 +306,7 @@ namespace Servicetool
                                     }
                                     while ((retBuf[1] != 0x41) && (trial > 0));
 
-                                    if ((trial > 0) && (retBuf[1] == 0x41))
+                                    if (retBuf[1] == 0x41)
                                     {
                                         // recStart moves on only after an accepted reply, so a
                                         // lost block is requested again from the same position.
@@ -344,7 +347,7 @@ namespace Servicetool
                                     }
                                     while ((retBuf[1] != 0x37) && (trial > 0));
 
-                                    if ((trial > 0) && (retBuf[1] == 0x37))
+                                    if (retBuf[1] == 0x37)
                                     {
                                         // Resistance is low byte first in bytes 2 and 3, and byte
                                         // 4 holds the alarm bits.
@@ -538,9 +541,9 @@ namespace Servicetool
                                                 SetOpenLoopTime((Convert.ToUInt32(retBuf[39]) + (Convert.ToUInt32(retBuf[38]) << 8)).ToString());
                                                 SetAutoReset(retBuf[40] == 0x01);
                                             }
-                                        }
 
-                                        retrieveSettings = false;
+                                            retrieveSettings = false;
+                                        }
                                     }
                                 }
                             }
@@ -662,6 +665,7 @@ namespace Servicetool
 
             if (e.Column == 0 && e.Row == 1)
                 e.Graphics.FillRectangle(brush, e.CellBounds);
+            brush.Dispose();
         }
 
         private void pnlStatus_CellPaint(object sender, System.Windows.Forms.TableLayoutCellPaintEventArgs e)
@@ -674,6 +678,7 @@ namespace Servicetool
                 e.Graphics.FillRectangle(brush, e.CellBounds);
                 lblAlarmStatus.BackColor = System.Drawing.Color.Orange;
             }
+            brush.Dispose();
         }
 
         #region Assembly Attribute Accessors

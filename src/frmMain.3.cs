@@ -391,12 +391,12 @@ namespace Servicetool
 		}
 
 		/// <summary>
-		/// Step sizes grow with the range: one hour/one minute at 86600 or more, one minute/one
+		/// Step sizes grow with the range: one hour/one minute at 86400 or more, one minute/one
 		/// second at 3600 or more, otherwise one second.
 		/// </summary>
 		private void UpdateTimeFromScrollBar()
 		{
-			if(scrollTimeFrom.Maximum >= 86600)  // More than 24 hours ago
+			if(scrollTimeFrom.Maximum >= 86400)  // More than 24 hours ago
 			{
 				scrollTimeFrom.LargeChange = 60 * 60;  // One hour
 				scrollTimeFrom.SmallChange = 60;  // One minute
@@ -424,7 +424,7 @@ namespace Servicetool
 
 		private void UpdatePeriodScrollBar()
 		{
-			if(scrollPeriod.Maximum >= 86600)  // More than 24 hours ago
+			if(scrollPeriod.Maximum >= 86400)  // More than 24 hours ago
 			{
 				scrollPeriod.LargeChange = 60 * 60;  // One hour
 				scrollPeriod.SmallChange = 60;  // One minute

@@ -165,7 +165,7 @@ namespace Servicetool
                     lblSwVersion.BackColor = SystemColors.ButtonHighlight;
                     lblHwVersion.BackColor = SystemColors.ButtonHighlight;
                     lblAlarmStatus.BackColor = SystemColors.ButtonHighlight;
-                    lblAlarmStatus.ForeColor = SystemColors.ButtonHighlight;
+                    lblAlarmStatus.ForeColor = Color.Black;
                     lblMode.BackColor = SystemColors.ButtonHighlight;
                     lblAlarmStatus.Text = "Undefined";
                     break;

@@ -10,6 +10,8 @@
  *   RID_HW      hardware version (a number)
  *   RID_LOG     file with one logged sample a line (alarm bits in the top four bits,
  *               reading in the low twelve; decimal or 0x hex)
+ *   RID_STALE   number of reads after opening that get an empty report (byte 1 zero, an
+ *               echo of no command) before the replies; 0 by default
  * All but RID_MODULE are read when the module is opened.
  * Build: cc -shared -fPIC -o libridmodule.so ridmodule.c
  */
@@ -40,6 +42,7 @@ static uint8_t settings[REPORT];        /* the last 0x38 report, or the factory 
 static uint16_t *samples;
 static size_t sample_count;
 static uint8_t reply[REPORT];
+static unsigned stale;                  /* RID_STALE reads still to answer with an empty report */
 
 static int env_revision(void)
 {
@@ -164,6 +167,9 @@ static void open_module(void)
         sw[0] = v ? (unsigned)strtoul(v, NULL, 10) : 120;
     v = getenv("RID_HW");
     hw = v ? (unsigned)strtoul(v, NULL, 10) : (revision == 3 ? 2 : 210);
+
+    v = getenv("RID_STALE");
+    stale = v ? (unsigned)strtoul(v, NULL, 10) : 0;
 
     load_log();
 }
@@ -325,7 +331,11 @@ int WriteFile(void *handle, const uint8_t *buffer, uint32_t count, uint32_t *wri
 int ReadFile(void *handle, uint8_t *buffer, uint32_t count, uint32_t *read, void *overlapped)
 {
     uint32_t n = count < REPORT ? count : REPORT;
-    memcpy(buffer, reply, n);
+    if (stale > 0) {
+        stale--;
+        memset(buffer, 0, n);
+    } else
+        memcpy(buffer, reply, n);
     *read = n;
     errno = 0;
     return 1;

@@ -22,7 +22,7 @@ public class SettingsTests
         Until(() => !Get<bool>(form, "updateModule"));
     }
 
-    /// <summary>Writes every setting, then a new start reads them back through 0x80.</summary>
+    /// <summary>Writes every setting, then a new start reads them back through 0x80, past an empty report first.</summary>
     static void WriteAndReadBack(string module, string hw, Dictionary<string, decimal> values)
     {
         var form = Start(module, hw: hw);
@@ -34,7 +34,7 @@ public class SettingsTests
             Write(form, "picMetalToMetalAlarm");
         }
         finally { Stop(form); }
-        form = Start(module, hw: hw);
+        form = Start(module, hw: hw, stale: "1");
         try
         {
             Assert.True(Get<CheckBox>(form, "chkAutoReset").Checked);

@@ -18,13 +18,14 @@ static class Ui
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
     /// <summary>Starts the program with the stand-in set up by the RID_ variables; waits for the settings read.</summary>
-    public static frmMain Start(string module = "3", string status = null, string sw = null, string hw = null, string log = null)
+    public static frmMain Start(string module = "3", string status = null, string sw = null, string hw = null, string log = null, string stale = null)
     {
         Environment.SetEnvironmentVariable("RID_MODULE", module);
         Environment.SetEnvironmentVariable("RID_STATUS", status);
         Environment.SetEnvironmentVariable("RID_SW", sw);
         Environment.SetEnvironmentVariable("RID_HW", hw);
         Environment.SetEnvironmentVariable("RID_LOG", log);
+        Environment.SetEnvironmentVariable("RID_STALE", stale);
         frmMain form = null;
         // Settings read with auto reset on bring its warning: it is answered with OK.
         Answer(() =>
