@@ -2,7 +2,7 @@
  * Stand-in for the RID module, a USB HID device this machine lacks. It is not the module:
  * Mono loads it for Servicetool.exe in place of setupapi.dll, kernel32.dll and user32.dll
  * (the dllmap in src/App.config) and it answers the calls and the 65-byte reports of
- * frmMain.cs and frmMain.2.cs from these environment variables (see README.md):
+ * frmMain.cs and frmMain.ReadWriteThread.cs from these environment variables (see README.md):
  *   RID_MODULE  3 (default), 2 or none; read at each scan
  *   RID_STATUS  reading,alarm bits,MTM incidents,MTM within time,contamination duration,
  *               CIP incidents,CIP within time,mode (1 = MTM, 0 = CIP)
