@@ -414,10 +414,10 @@ namespace Servicetool
 
 			// The shown start time is refDate minus (Maximum - Value) seconds. Example: Max 3600
 			// and Value 600 give 3000 s before refDate.
-			frmTime = refDate;
-			frmTime = frmTime.Subtract(new System.TimeSpan(0, 0, scrollTimeFrom.Maximum - scrollTimeFrom.Value));
+			timeFrom = refDate;
+			timeFrom = timeFrom.Subtract(new System.TimeSpan(0, 0, scrollTimeFrom.Maximum - scrollTimeFrom.Value));
 
-			lblTimeFrom.Text = frmTime.ToString();
+			lblTimeFrom.Text = timeFrom.ToString();
 
 			UpdatePeriodScrollBar();
 		}
@@ -826,8 +826,8 @@ namespace Servicetool
 				cmdGetLoggedDataFromFile.Enabled = false;
 				lblFileSelected.Text = "";
 
-				// The save uses frmTime and the start value from the time scrollbar.
-				Logger.SaveData(this, frmTime, (uint)scrollTimeFrom.Value);
+				// The save uses timeFrom and the start value from the time scrollbar.
+				Logger.SaveData(this, timeFrom, (uint)scrollTimeFrom.Value);
 			}
 		}
  

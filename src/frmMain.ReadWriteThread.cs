@@ -18,8 +18,8 @@ namespace Servicetool
             byte[] buf = new byte[65];
             byte[] retBuf = new byte[65];
 
-            uint numOfBytesToWrite = 0;
             uint numOfBytesWritten = 0;
+            uint numOfBytesRead = 0;
             
             while (true)
             {
@@ -109,7 +109,7 @@ namespace Servicetool
                                     buf[i] = 0xff;
                                 
                                 // A failed write skips the read and leaves the request flag set.
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     // Up to five reads are made to find a reply whose byte 1
@@ -119,7 +119,7 @@ namespace Servicetool
 
                                     do
                                     {
-                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero);
+                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero);
                                         trial--;
                                     }
                                     while ((retBuf[1] != 0x38) && (trial > 0));
@@ -138,14 +138,14 @@ namespace Servicetool
                                 for (uint i = 6; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     int trial = 5;
 
                                     do
                                     {
-                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero);
+                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero);
                                         trial--;
                                     }
                                     while ((retBuf[1] != 0x39) && (trial > 0));
@@ -168,14 +168,14 @@ namespace Servicetool
                                 for (uint i = 6; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     int trial = 5;
 
                                     do
                                     {
-                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero);
+                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero);
                                         trial--;
                                     }
                                     while ((retBuf[1] != 0x43) && (trial > 0));
@@ -191,14 +191,14 @@ namespace Servicetool
                                 for (uint i = 6; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     int trial = 5;
 
                                     do
                                     {
-                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero);
+                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero);
                                         trial--;
                                     }
                                     while ((retBuf[1] != 0x80) && (trial > 0));
@@ -211,7 +211,7 @@ namespace Servicetool
                                         SetMtmWithinTime((Convert.ToUInt32(retBuf[8]) + (Convert.ToUInt32(retBuf[9]) << 8)).ToString());
                                         SetMtmRelTime((Convert.ToUInt32(retBuf[10]) + (Convert.ToUInt32(retBuf[11]) << 8)).ToString());
 
-                                        SetContaminationlLevel((Convert.ToUInt32(retBuf[12]) + (Convert.ToUInt32(retBuf[13]) << 8)).ToString());
+                                        SetContaminationLevel((Convert.ToUInt32(retBuf[12]) + (Convert.ToUInt32(retBuf[13]) << 8)).ToString());
                                         SetContaminationDuration((Convert.ToUInt32(retBuf[14]) + (Convert.ToUInt32(retBuf[15]) << 8)).ToString());
                                         SetContaminationRelTime((Convert.ToUInt32(retBuf[16]) + (Convert.ToUInt32(retBuf[17]) << 8)).ToString());
 
@@ -245,14 +245,14 @@ namespace Servicetool
                                 for (uint i = 2; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     int trial = 5;
 
                                     do
                                     {
-                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero);
+                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero);
                                         trial--;
                                     }
                                     while ((retBuf[1] != 0x40) && (trial > 0));
@@ -291,7 +291,7 @@ namespace Servicetool
                                 for (uint i = 7; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     // A failed read leaves the buffer as it was, so the last
@@ -301,7 +301,7 @@ namespace Servicetool
 
                                     do
                                     {
-                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero);
+                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero);
                                         trial--;
                                     }
                                     while ((retBuf[1] != 0x41) && (trial > 0));
@@ -335,14 +335,14 @@ namespace Servicetool
                                 for (uint i = 6; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     int trial = 5;
 
                                     do
                                     {
-                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero);
+                                        ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero);
                                         trial--;
                                     }
                                     while ((retBuf[1] != 0x37) && (trial > 0));
@@ -462,12 +462,12 @@ namespace Servicetool
                                         buf[i] = 0xff;
                                 }
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
                                     // Revision 2 makes a single read with no retry. A missing or
                                     // different echo leaves updateModule set for the next pass.
-                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero) == true) &&
+                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero) == true) &&
                                         (retBuf[1] == 0x38))
                                         updateModule = false;
                                 }
@@ -482,10 +482,10 @@ namespace Servicetool
                                 for (uint i = 6; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
-                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero) == true) &&
+                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero) == true) &&
                                         (retBuf[1] == 0x39))
                                         resetModule = false;
                                 }
@@ -500,11 +500,11 @@ namespace Servicetool
                                 for (uint i = 6; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
 
-                                    if (ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
+                                    if (ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero) == true)
                                     {
                                         if (retBuf[1] == 0x80)
                                         {
@@ -516,7 +516,7 @@ namespace Servicetool
                                             SetMtmWithinTime((Convert.ToUInt32(retBuf[11]) + (Convert.ToUInt32(retBuf[10]) << 8)).ToString());
                                             SetMtmRelTime((Convert.ToUInt32(retBuf[13]) + (Convert.ToUInt32(retBuf[12]) << 8)).ToString());
 
-                                            SetContaminationlLevel((Convert.ToUInt32(retBuf[15]) + (Convert.ToUInt32(retBuf[14]) << 8)).ToString());
+                                            SetContaminationLevel((Convert.ToUInt32(retBuf[15]) + (Convert.ToUInt32(retBuf[14]) << 8)).ToString());
                                             SetContaminationDuration((Convert.ToUInt32(retBuf[19]) + (Convert.ToUInt32(retBuf[18]) << 8)).ToString());
                                             SetContaminationRelTime((Convert.ToUInt32(retBuf[21]) + (Convert.ToUInt32(retBuf[20]) << 8)).ToString());
 
@@ -553,11 +553,11 @@ namespace Servicetool
                                 for (uint i = 2; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
 
-                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero) == true) &&
+                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero) == true) &&
                                         (retBuf[1] == 0x40))
                                     {
                                         numOfRecordsLogged = (Convert.ToUInt32(retBuf[2]) + (Convert.ToUInt32(retBuf[3]) << 8) + (Convert.ToUInt32(retBuf[4]) << 16));
@@ -584,11 +584,11 @@ namespace Servicetool
                                 for (uint i = 7; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
 
-                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero) == true) &&
+                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero) == true) &&
                                         retBuf[1] == 0x41)
                                     {
                                         recStart += 60;
@@ -611,11 +611,11 @@ namespace Servicetool
                                 for (uint i = 6; i < 65; i++)
                                     buf[i] = 0xff;
 
-                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesToWrite, IntPtr.Zero) == true)
+                                if (WriteFile(WriteHandleToUSBDevice, buf, 65, ref numOfBytesWritten, IntPtr.Zero) == true)
                                 {
                                     retBuf[0] = 0x00;
 
-                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesWritten, IntPtr.Zero) == true) &&
+                                    if ((ReadFileManagedBuffer(ReadHandleToUSBDevice, retBuf, 65, ref numOfBytesRead, IntPtr.Zero) == true) &&
                                         retBuf[1] == 0x37)
                                     {
                                         // The raw converter value is high byte first in bytes 2

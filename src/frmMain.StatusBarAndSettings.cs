@@ -9,7 +9,7 @@ namespace Servicetool
     {
         private void cmdAddToCip_Click(object sender, EventArgs e)
         {
-            bool dummyFlag = false;
+            bool errorOccured = false;
 
             int calcDetTime;
             // The label shows the value with a " ms" suffix. Empty or non-numeric text fails
@@ -23,9 +23,9 @@ namespace Servicetool
             }
             else
             {
-                dummyFlag = true;
+                errorOccured = true;
             }
-            if (dummyFlag == true)
+            if (errorOccured == true)
             {
                 MessageBox.Show(this, "Minimum Detection Time value possible out of range or not set. Value not copied to CIP.",
                     "RID", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -33,7 +33,7 @@ namespace Servicetool
             // The flag is cleared so a detection-time failure does not also raise the within-time
             // message. The two values are copied independently, so one can succeed while the other
             // fails.
-            dummyFlag = false;
+            errorOccured = false;
 
             int calcWithinTime;
             if ((int.TryParse(lblCalculatedWithinTimeCip.Text.Replace(" ms", ""), out calcWithinTime) == true))
@@ -62,14 +62,14 @@ namespace Servicetool
                 }
                 else
                 {
-                    dummyFlag = true;
+                    errorOccured = true;
                 }
             }
             else
             {
-                dummyFlag = true;
+                errorOccured = true;
             }
-            if (dummyFlag == true)
+            if (errorOccured == true)
             {
                 MessageBox.Show(this, "Within Time value possible out of range or not set. Value not copied to CIP.",
                     "RID", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -29,7 +29,7 @@ namespace Servicetool
         /// Groups one reading: the raw ADC value, a 16-bit resistance, the four alarm flags and
         /// their incident and time counters.
         /// </summary>
-        private struct MS
+        private struct ModuleStatus
         {
             public uint ADCValue;
             public ushort Resistance;
