@@ -69,8 +69,8 @@ namespace Servicetool
         /// <param name="w">width of ZedGraphControl</param>
         /// <param name="h">height of ZedGraphControl</param>
         /// <param name="moduleRevision">module revision like 2, 3 or 20</param>
-        /// <param name="swVer2">SW version if module revision 3.0</param>
-        /// <param name="hwVer2">HW version if module revision 3.0</param>
+        /// <param name="swVer2">SW version of a revision 2 module</param>
+        /// <param name="hwVer2">HW version of a revision 2 module</param>
         public static void InitGraph(ZedGraphControl zg, int w, int h, ushort moduleRevision, uint swVer2,
             uint hwVer2)
         {
@@ -442,26 +442,25 @@ namespace Servicetool
                         string alarm = "";
                         // One sample per second is assumed. For example, refDate 10:00:00 and i =
                         // 90 give 10:01:30.
-                        dt = refDate.Add(new TimeSpan(0, 0, (int)i));
+                        dt = refDate.Add(new TimeSpan(0, 0, i));
 
                         if (dataHasAlarms)
                         {
-                            // Same bits as MASK_MTM, MASK_MTM_CIP, MASK_POL and MASK_OL, in the
-                            // same priority as AddToCurve. The first set bit wins, so each row
+                            // Same priority as AddToCurve. The first set bit wins, so each row
                             // names at most one alarm.
-                            if ((elements[1, i] & 0x0001) > 0)
+                            if ((elements[1, i] & MASK_MTM) > 0)
                             {
                                 alarm = "MTM";
                             }
-                            else if ((elements[1, i] & 0x0008) > 0)
+                            else if ((elements[1, i] & MASK_MTM_CIP) > 0)
                             {
                                 alarm = "MTM-CIP";
                             }
-                            else if ((elements[1, i] & 0x0002) > 0)
+                            else if ((elements[1, i] & MASK_POL) > 0)
                             {
                                 alarm = "Contamination";
                             }
-                            else if ((elements[1, i] & 0x0004) > 0)
+                            else if ((elements[1, i] & MASK_OL) > 0)
                             {
                                 alarm = "Open Loop";
                             }
@@ -507,13 +506,6 @@ namespace Servicetool
         public static void ReadLogDataFromFile(frmMain frm, ZedGraphControl zg, string path, string start, string end)
         {
             bool readAlarms = true;
-            //Create object 
-            OpenFileDialog loadFileDialog = new OpenFileDialog();
-
-            //Apply filter
-            loadFileDialog.Filter = "csv files (*.csv) | *.csv";
-            loadFileDialog.FilterIndex = 1;
-            loadFileDialog.RestoreDirectory = true;
 
             // Errors from date parsing, row parsing or file access all end in one message box.
             // Points added before the error stay in the lists.

@@ -414,8 +414,7 @@ namespace Servicetool
 
 			// The shown start time is refDate minus (Maximum - Value) seconds. Example: Max 3600
 			// and Value 600 give 3000 s before refDate.
-			timeFrom = refDate;
-			timeFrom = timeFrom.Subtract(new System.TimeSpan(0, 0, scrollTimeFrom.Maximum - scrollTimeFrom.Value));
+			timeFrom = refDate.Subtract(new System.TimeSpan(0, 0, scrollTimeFrom.Maximum - scrollTimeFrom.Value));
 
 			lblTimeFrom.Text = timeFrom.ToString();
 
@@ -440,8 +439,7 @@ namespace Servicetool
 				scrollPeriod.SmallChange = 1;  // One seconds
 			}
 
-			DateTime periodDate = refDate;
-			periodDate = periodDate.Subtract(new System.TimeSpan(0, 0, scrollPeriod.Maximum - scrollPeriod.Value));
+			DateTime periodDate = refDate.Subtract(new System.TimeSpan(0, 0, scrollPeriod.Maximum - scrollPeriod.Value));
 
 			lblPeriod.Text = periodDate.ToString();
 		}
@@ -905,9 +903,9 @@ namespace Servicetool
             // nothing is copied and a message is shown.
             if ((Int32.TryParse(lblCalculatedMinDetectionTimeMtm.Text.Replace(" ms", ""), out intMinDetTime)))
             {
-                if (((decimal)intMinDetTime >= numMtmDetTime.Minimum) && ((decimal)intMinDetTime <= numMtmDetTime.Maximum))
+                if ((intMinDetTime >= numMtmDetTime.Minimum) && (intMinDetTime <= numMtmDetTime.Maximum))
                 {
-                    numMtmDetTime.Value = (decimal)intMinDetTime;
+                    numMtmDetTime.Value = intMinDetTime;
                 }
                 else
                 {
@@ -946,9 +944,9 @@ namespace Servicetool
                     }
                 }
 
-                if (((decimal)intWithinTime >= numMtmWithinTime.Minimum) && ((decimal)intWithinTime <= numMtmWithinTime.Maximum))
+                if ((intWithinTime >= numMtmWithinTime.Minimum) && (intWithinTime <= numMtmWithinTime.Maximum))
                 {
-                    numMtmWithinTime.Value = (decimal)intWithinTime;
+                    numMtmWithinTime.Value = intWithinTime;
                 }
                 else
                 {

@@ -282,7 +282,7 @@ namespace Servicetool
                                     buf[5] = (byte)((recStart >> 24) & 0xff);
                                     // The same 30 goes into byte 6 and to Logger.AddToCurve, and
                                     // the two are kept equal.
-                                    buf[6] = (byte)30;
+                                    buf[6] = 30;
                                 }
                                 catch (System.Exception Ex)
                                 {
@@ -575,7 +575,7 @@ namespace Servicetool
                                     buf[3] = (byte)((recStart >> 8) & 0xff);
                                     buf[4] = (byte)((recStart >> 16) & 0xff);
                                     buf[5] = (byte)((recStart >> 24) & 0xff);
-                                    buf[6] = (byte)30;
+                                    buf[6] = 30;
                                 }
                                 catch (System.Exception Ex)
                                 {
