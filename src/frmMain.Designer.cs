@@ -8,10 +8,10 @@ namespace Servicetool
         {
             this.label45.Location = new System.Drawing.Point(8, 15);
             this.label45.Margin = new System.Windows.Forms.Padding(8, 15, 3, 0);
-            this.label45.Name = ("label45");
+            this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(14, 15);
             this.label45.TabIndex = 3;
-            this.label45.Text = ("0");
+            this.label45.Text = "0";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // pgbCurrLevel
@@ -19,7 +19,7 @@ namespace Servicetool
             this.pgbCurrLevel.Location = new System.Drawing.Point(36, 11);
             this.pgbCurrLevel.Margin = new System.Windows.Forms.Padding(3, 11, 3, 3);
             this.pgbCurrLevel.Maximum = 10000;
-            this.pgbCurrLevel.Name = ("pgbCurrLevel");
+            this.pgbCurrLevel.Name = "pgbCurrLevel";
             this.pgbCurrLevel.Size = new System.Drawing.Size(620, 23);
             this.pgbCurrLevel.TabIndex = 0;
             this.pgbCurrLevel.Value = 30;
@@ -33,7 +33,7 @@ namespace Servicetool
             this.tableLayoutPanel13.Controls.Add(this.label54, 0, 0);
             this.tableLayoutPanel13.Location = new System.Drawing.Point(1, 52);
             this.tableLayoutPanel13.Margin = new System.Windows.Forms.Padding(0);
-            this.tableLayoutPanel13.Name = ("tableLayoutPanel13");
+            this.tableLayoutPanel13.Name = "tableLayoutPanel13";
             this.tableLayoutPanel13.RowCount = 1;
             this.tableLayoutPanel13.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50));
             this.tableLayoutPanel13.Size = new System.Drawing.Size(693, 49);
@@ -45,10 +45,10 @@ namespace Servicetool
             this.lblCurrResist.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCurrResist.Location = new System.Drawing.Point(266, 18);
             this.lblCurrResist.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.lblCurrResist.Name = ("lblCurrResist");
+            this.lblCurrResist.Name = "lblCurrResist";
             this.lblCurrResist.Size = new System.Drawing.Size(76, 14);
             this.lblCurrResist.TabIndex = 3;
-            this.lblCurrResist.Text = (">= 10000 Ω");
+            this.lblCurrResist.Text = ">= 10000 Ω";
             // 
             // label54
             // 
@@ -56,10 +56,10 @@ namespace Servicetool
             this.label54.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label54.Location = new System.Drawing.Point(3, 18);
             this.label54.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label54.Name = ("label54");
+            this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(111, 14);
             this.label54.TabIndex = 2;
-            this.label54.Text = ("Realtime resistance");
+            this.label54.Text = "Realtime resistance";
             // 
             // label56
             // 
@@ -67,21 +67,21 @@ namespace Servicetool
             this.label56.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label56.Location = new System.Drawing.Point(3, 213);
             this.label56.Margin = new System.Windows.Forms.Padding(3, 20, 3, 0);
-            this.label56.Name = ("label56");
-            this.label56.Padding = new System.Windows.Forms.Padding(0, this.imageMargin, 0, 0);
+            this.label56.Name = "label56";
+            this.label56.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
             this.label56.Size = new System.Drawing.Size(125, 24);
             this.label56.TabIndex = 13;
-            this.label56.Text = ("Realtime resistance");
+            this.label56.Text = "Realtime resistance";
             // 
             // tabMtm
             // 
             this.tabMtm.Controls.Add(this.pnlMtm);
             this.tabMtm.Location = new System.Drawing.Point(4, 22);
-            this.tabMtm.Name = ("tabMtm");
+            this.tabMtm.Name = "tabMtm";
             this.tabMtm.Padding = new System.Windows.Forms.Padding(3);
             this.tabMtm.Size = new System.Drawing.Size(717, 478);
             this.tabMtm.TabIndex = 1;
-            this.tabMtm.Text = ("MTM");
+            this.tabMtm.Text = "MTM";
             this.tabMtm.UseVisualStyleBackColor = true;
             // 
             // pnlMtm
@@ -98,7 +98,7 @@ namespace Servicetool
             this.pnlMtm.Controls.Add(this.tableLayoutPanel25, 0, 3);
             this.pnlMtm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtm.Location = new System.Drawing.Point(3, 3);
-            this.pnlMtm.Name = ("pnlMtm");
+            this.pnlMtm.Name = "pnlMtm";
             this.pnlMtm.RowCount = 6;
             this.pnlMtm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
             this.pnlMtm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -118,13 +118,13 @@ namespace Servicetool
             this.pnlMtmAlarmDefinitionBorder.Controls.Add(this.pnlMtmNumberOfIncidents, 0, 0);
             this.pnlMtmAlarmDefinitionBorder.Location = new System.Drawing.Point(355, 40);
             this.pnlMtmAlarmDefinitionBorder.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmAlarmDefinitionBorder.Name = ("pnlMtmAlarmDefinitionBorder");
+            this.pnlMtmAlarmDefinitionBorder.Name = "pnlMtmAlarmDefinitionBorder";
             this.pnlMtmAlarmDefinitionBorder.RowCount = 2;
             this.pnlMtm.SetRowSpan(this.pnlMtmAlarmDefinitionBorder, 2);
             this.pnlMtmAlarmDefinitionBorder.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlMtmAlarmDefinitionBorder.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlMtmAlarmDefinitionBorder.Size = new System.Drawing.Size(340, 108);
-            this.pnlMtmAlarmDefinitionBorder.TabIndex = this.imageMargin;
+            this.pnlMtmAlarmDefinitionBorder.TabIndex = 10;
             // 
             // pnlMtmWithinTime
             // 
@@ -136,7 +136,7 @@ namespace Servicetool
             this.pnlMtmWithinTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtmWithinTime.Location = new System.Drawing.Point(1, 52);
             this.pnlMtmWithinTime.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmWithinTime.Name = ("pnlMtmWithinTime");
+            this.pnlMtmWithinTime.Name = "pnlMtmWithinTime";
             this.pnlMtmWithinTime.RowCount = 1;
             this.pnlMtmWithinTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 55F));
             this.pnlMtmWithinTime.Size = new System.Drawing.Size(338, 55);
@@ -148,10 +148,10 @@ namespace Servicetool
             this.lblMtmWithinTimeUnits.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMtmWithinTimeUnits.Location = new System.Drawing.Point(3, 18);
             this.lblMtmWithinTimeUnits.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.lblMtmWithinTimeUnits.Name = ("lblMtmWithinTimeUnits");
+            this.lblMtmWithinTimeUnits.Name = "lblMtmWithinTimeUnits";
             this.lblMtmWithinTimeUnits.Size = new System.Drawing.Size(99, 14);
             this.lblMtmWithinTimeUnits.TabIndex = 1;
-            this.lblMtmWithinTimeUnits.Text = ("Within time [ms]");
+            this.lblMtmWithinTimeUnits.Text = "Within time [ms]";
             // 
             // numMtmWithinTime
             // 
@@ -167,7 +167,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.numMtmWithinTime.Name = ("numMtmWithinTime");
+            this.numMtmWithinTime.Name = "numMtmWithinTime";
             this.numMtmWithinTime.Size = new System.Drawing.Size(66, 20);
             this.numMtmWithinTime.TabIndex = 2;
             this.numMtmWithinTime.Value = new decimal(new int[] {
@@ -186,7 +186,7 @@ namespace Servicetool
             this.pnlMtmNumberOfIncidents.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtmNumberOfIncidents.Location = new System.Drawing.Point(1, 1);
             this.pnlMtmNumberOfIncidents.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmNumberOfIncidents.Name = ("pnlMtmNumberOfIncidents");
+            this.pnlMtmNumberOfIncidents.Name = "pnlMtmNumberOfIncidents";
             this.pnlMtmNumberOfIncidents.RowCount = 1;
             this.pnlMtmNumberOfIncidents.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlMtmNumberOfIncidents.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -199,10 +199,10 @@ namespace Servicetool
             this.label3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label3.Location = new System.Drawing.Point(3, 18);
             this.label3.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label3.Name = ("label3");
+            this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(117, 14);
             this.label3.TabIndex = 1;
-            this.label3.Text = ("Number of incidents");
+            this.label3.Text = "Number of incidents";
             // 
             // numMtmNumIncidents
             // 
@@ -218,7 +218,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.numMtmNumIncidents.Name = ("numMtmNumIncidents");
+            this.numMtmNumIncidents.Name = "numMtmNumIncidents";
             this.numMtmNumIncidents.Size = new System.Drawing.Size(66, 20);
             this.numMtmNumIncidents.TabIndex = 2;
             this.numMtmNumIncidents.Value = new decimal(new int[] {
@@ -231,25 +231,25 @@ namespace Servicetool
             // 
             this.label12.AutoSize = true;
             this.label12.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label12.Location = new System.Drawing.Point(3, this.imageMargin);
-            this.label12.Margin = new System.Windows.Forms.Padding(3, this.imageMargin, 3, 0);
-            this.label12.Name = ("label12");
-            this.label12.Padding = new System.Windows.Forms.Padding(0, this.imageMargin, 0, 0);
+            this.label12.Location = new System.Drawing.Point(3, 10);
+            this.label12.Margin = new System.Windows.Forms.Padding(3, 10, 3, 0);
+            this.label12.Name = "label12";
+            this.label12.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
             this.label12.Size = new System.Drawing.Size(121, 24);
             this.label12.TabIndex = 6;
-            this.label12.Text = ("Incident definition");
+            this.label12.Text = "Incident definition";
             // 
             // label13
             // 
             this.label13.AutoSize = true;
             this.label13.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label13.Location = new System.Drawing.Point(358, this.imageMargin);
-            this.label13.Margin = new System.Windows.Forms.Padding(3, this.imageMargin, 3, 0);
-            this.label13.Name = ("label13");
-            this.label13.Padding = new System.Windows.Forms.Padding(0, this.imageMargin, 0, 0);
+            this.label13.Location = new System.Drawing.Point(358, 10);
+            this.label13.Margin = new System.Windows.Forms.Padding(3, 10, 3, 0);
+            this.label13.Name = "label13";
+            this.label13.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
             this.label13.Size = new System.Drawing.Size(105, 24);
             this.label13.TabIndex = 7;
-            this.label13.Text = ("Alarm definition");
+            this.label13.Text = "Alarm definition";
             // 
             // pnlMtmIncidentDefenitionBorder
             // 
@@ -260,7 +260,7 @@ namespace Servicetool
             this.pnlMtmIncidentDefenitionBorder.Controls.Add(this.pnlMtmDetectionLevel, 0, 0);
             this.pnlMtmIncidentDefenitionBorder.Location = new System.Drawing.Point(0, 40);
             this.pnlMtmIncidentDefenitionBorder.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmIncidentDefenitionBorder.Name = ("pnlMtmIncidentDefenitionBorder");
+            this.pnlMtmIncidentDefenitionBorder.Name = "pnlMtmIncidentDefenitionBorder";
             this.pnlMtmIncidentDefenitionBorder.RowCount = 2;
             this.pnlMtm.SetRowSpan(this.pnlMtmIncidentDefenitionBorder, 2);
             this.pnlMtmIncidentDefenitionBorder.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -278,7 +278,7 @@ namespace Servicetool
             this.pnlMtmMinimumDetectionTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtmMinimumDetectionTime.Location = new System.Drawing.Point(1, 52);
             this.pnlMtmMinimumDetectionTime.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmMinimumDetectionTime.Name = ("pnlMtmMinimumDetectionTime");
+            this.pnlMtmMinimumDetectionTime.Name = "pnlMtmMinimumDetectionTime";
             this.pnlMtmMinimumDetectionTime.RowCount = 1;
             this.pnlMtmMinimumDetectionTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 54F));
             this.pnlMtmMinimumDetectionTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 54F));
@@ -291,10 +291,10 @@ namespace Servicetool
             this.label11.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(3, 18);
             this.label11.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label11.Name = ("label11");
+            this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(168, 14);
             this.label11.TabIndex = 1;
-            this.label11.Text = ("Minimum detection time [ms]");
+            this.label11.Text = "Minimum detection time [ms]";
             // 
             // numMtmDetTime
             // 
@@ -306,11 +306,11 @@ namespace Servicetool
             0,
             0});
             this.numMtmDetTime.Minimum = new decimal(new int[] {
-            this.imageMargin,
+            10,
             0,
             0,
             0});
-            this.numMtmDetTime.Name = ("numMtmDetTime");
+            this.numMtmDetTime.Name = "numMtmDetTime";
             this.numMtmDetTime.Size = new System.Drawing.Size(66, 20);
             this.numMtmDetTime.TabIndex = 2;
             this.numMtmDetTime.Value = new decimal(new int[] {
@@ -329,7 +329,7 @@ namespace Servicetool
             this.pnlMtmDetectionLevel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtmDetectionLevel.Location = new System.Drawing.Point(1, 1);
             this.pnlMtmDetectionLevel.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmDetectionLevel.Name = ("pnlMtmDetectionLevel");
+            this.pnlMtmDetectionLevel.Name = "pnlMtmDetectionLevel";
             this.pnlMtmDetectionLevel.RowCount = 1;
             this.pnlMtmDetectionLevel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlMtmDetectionLevel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -342,10 +342,10 @@ namespace Servicetool
             this.label2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.Location = new System.Drawing.Point(3, 18);
             this.label2.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label2.Name = ("label2");
+            this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(111, 14);
             this.label2.TabIndex = 1;
-            this.label2.Text = ("Detection level [Ω]");
+            this.label2.Text = "Detection level [Ω]";
             // 
             // numMtmLevel
             // 
@@ -356,7 +356,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.numMtmLevel.Name = ("numMtmLevel");
+            this.numMtmLevel.Name = "numMtmLevel";
             this.numMtmLevel.Size = new System.Drawing.Size(66, 20);
             this.numMtmLevel.TabIndex = 2;
             this.numMtmLevel.Value = new decimal(new int[] {
@@ -379,7 +379,7 @@ namespace Servicetool
             this.pnlMtmCalculatorBorder1.Controls.Add(this.pnlMtmCalcRotationalSpeed, 0, 0);
             this.pnlMtmCalculatorBorder1.Location = new System.Drawing.Point(0, 212);
             this.pnlMtmCalculatorBorder1.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmCalculatorBorder1.Name = ("pnlMtmCalculatorBorder1");
+            this.pnlMtmCalculatorBorder1.Name = "pnlMtmCalculatorBorder1";
             this.pnlMtmCalculatorBorder1.RowCount = 3;
             this.pnlMtmCalculatorBorder1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlMtmCalculatorBorder1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -397,7 +397,7 @@ namespace Servicetool
             this.pnlMtmCalcNumberOfRevolutions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtmCalcNumberOfRevolutions.Location = new System.Drawing.Point(1, 103);
             this.pnlMtmCalcNumberOfRevolutions.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmCalcNumberOfRevolutions.Name = ("pnlMtmCalcNumberOfRevolutions");
+            this.pnlMtmCalcNumberOfRevolutions.Name = "pnlMtmCalcNumberOfRevolutions";
             this.pnlMtmCalcNumberOfRevolutions.RowCount = 1;
             this.pnlMtmCalcNumberOfRevolutions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 52F));
             this.pnlMtmCalcNumberOfRevolutions.Size = new System.Drawing.Size(345, 52);
@@ -417,7 +417,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.nudNumberOfRevolutionsMtm.Name = ("nudNumberOfRevolutionsMtm");
+            this.nudNumberOfRevolutionsMtm.Name = "nudNumberOfRevolutionsMtm";
             this.nudNumberOfRevolutionsMtm.Size = new System.Drawing.Size(66, 20);
             this.nudNumberOfRevolutionsMtm.TabIndex = 3;
             this.nudNumberOfRevolutionsMtm.Value = new decimal(new int[] {
@@ -432,10 +432,10 @@ namespace Servicetool
             this.label18.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(3, 18);
             this.label18.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label18.Name = ("label18");
+            this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(128, 14);
             this.label18.TabIndex = 2;
-            this.label18.Text = ("Number of revolutions");
+            this.label18.Text = "Number of revolutions";
             // 
             // pnlMtmCalcWithinTime
             // 
@@ -446,7 +446,7 @@ namespace Servicetool
             this.pnlMtmCalcWithinTime.Controls.Add(this.label20, 0, 0);
             this.pnlMtmCalcWithinTime.Location = new System.Drawing.Point(347, 52);
             this.pnlMtmCalcWithinTime.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmCalcWithinTime.Name = ("pnlMtmCalcWithinTime");
+            this.pnlMtmCalcWithinTime.Name = "pnlMtmCalcWithinTime";
             this.pnlMtmCalcWithinTime.RowCount = 1;
             this.pnlMtmCalcWithinTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.pnlMtmCalcWithinTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -459,10 +459,10 @@ namespace Servicetool
             this.lblCalculatedWithinTimeMtm.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCalculatedWithinTimeMtm.Location = new System.Drawing.Point(269, 18);
             this.lblCalculatedWithinTimeMtm.Margin = new System.Windows.Forms.Padding(3, 18, 3, 3);
-            this.lblCalculatedWithinTimeMtm.Name = ("lblCalculatedWithinTimeMtm");
+            this.lblCalculatedWithinTimeMtm.Name = "lblCalculatedWithinTimeMtm";
             this.lblCalculatedWithinTimeMtm.Size = new System.Drawing.Size(35, 13);
             this.lblCalculatedWithinTimeMtm.TabIndex = 3;
-            this.lblCalculatedWithinTimeMtm.Text = ("... ms");
+            this.lblCalculatedWithinTimeMtm.Text = "... ms";
             // 
             // label20
             // 
@@ -470,10 +470,10 @@ namespace Servicetool
             this.label20.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label20.Location = new System.Drawing.Point(3, 18);
             this.label20.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label20.Name = ("label20");
+            this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(70, 14);
             this.label20.TabIndex = 2;
-            this.label20.Text = ("Within time");
+            this.label20.Text = "Within time";
             // 
             // pnlMtmCalcCriticalAngle
             // 
@@ -485,7 +485,7 @@ namespace Servicetool
             this.pnlMtmCalcCriticalAngle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtmCalcCriticalAngle.Location = new System.Drawing.Point(1, 52);
             this.pnlMtmCalcCriticalAngle.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmCalcCriticalAngle.Name = ("pnlMtmCalcCriticalAngle");
+            this.pnlMtmCalcCriticalAngle.Name = "pnlMtmCalcCriticalAngle";
             this.pnlMtmCalcCriticalAngle.RowCount = 1;
             this.pnlMtmCalcCriticalAngle.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.pnlMtmCalcCriticalAngle.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -501,7 +501,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.nudCriticalAngleMtm.Name = ("nudCriticalAngleMtm");
+            this.nudCriticalAngleMtm.Name = "nudCriticalAngleMtm";
             this.nudCriticalAngleMtm.Size = new System.Drawing.Size(66, 20);
             this.nudCriticalAngleMtm.TabIndex = 3;
             this.nudCriticalAngleMtm.Value = new decimal(new int[] {
@@ -516,10 +516,10 @@ namespace Servicetool
             this.label17.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label17.Location = new System.Drawing.Point(3, 18);
             this.label17.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label17.Name = ("label17");
+            this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(109, 14);
             this.label17.TabIndex = 2;
-            this.label17.Text = ("Critical angle [deg]");
+            this.label17.Text = "Critical angle [deg]";
             // 
             // pnlMtmCalcMinimumDetectionTime
             // 
@@ -530,7 +530,7 @@ namespace Servicetool
             this.pnlMtmCalcMinimumDetectionTime.Controls.Add(this.label19, 0, 0);
             this.pnlMtmCalcMinimumDetectionTime.Location = new System.Drawing.Point(347, 1);
             this.pnlMtmCalcMinimumDetectionTime.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmCalcMinimumDetectionTime.Name = ("pnlMtmCalcMinimumDetectionTime");
+            this.pnlMtmCalcMinimumDetectionTime.Name = "pnlMtmCalcMinimumDetectionTime";
             this.pnlMtmCalcMinimumDetectionTime.RowCount = 1;
             this.pnlMtmCalcMinimumDetectionTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.pnlMtmCalcMinimumDetectionTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -543,10 +543,10 @@ namespace Servicetool
             this.lblCalculatedMinDetectionTimeMtm.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCalculatedMinDetectionTimeMtm.Location = new System.Drawing.Point(269, 18);
             this.lblCalculatedMinDetectionTimeMtm.Margin = new System.Windows.Forms.Padding(3, 18, 3, 3);
-            this.lblCalculatedMinDetectionTimeMtm.Name = ("lblCalculatedMinDetectionTimeMtm");
+            this.lblCalculatedMinDetectionTimeMtm.Name = "lblCalculatedMinDetectionTimeMtm";
             this.lblCalculatedMinDetectionTimeMtm.Size = new System.Drawing.Size(35, 13);
             this.lblCalculatedMinDetectionTimeMtm.TabIndex = 3;
-            this.lblCalculatedMinDetectionTimeMtm.Text = ("... ms");
+            this.lblCalculatedMinDetectionTimeMtm.Text = "... ms";
             // 
             // label19
             // 
@@ -554,10 +554,10 @@ namespace Servicetool
             this.label19.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label19.Location = new System.Drawing.Point(3, 18);
             this.label19.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label19.Name = ("label19");
+            this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(139, 14);
             this.label19.TabIndex = 2;
-            this.label19.Text = ("Minimum detection time");
+            this.label19.Text = "Minimum detection time";
             // 
             // pnlMtmCalcRotationalSpeed
             // 
@@ -569,7 +569,7 @@ namespace Servicetool
             this.pnlMtmCalcRotationalSpeed.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMtmCalcRotationalSpeed.Location = new System.Drawing.Point(1, 1);
             this.pnlMtmCalcRotationalSpeed.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlMtmCalcRotationalSpeed.Name = ("pnlMtmCalcRotationalSpeed");
+            this.pnlMtmCalcRotationalSpeed.Name = "pnlMtmCalcRotationalSpeed";
             this.pnlMtmCalcRotationalSpeed.RowCount = 1;
             this.pnlMtmCalcRotationalSpeed.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.pnlMtmCalcRotationalSpeed.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -590,7 +590,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.nudRotationalSpeedMtm.Name = ("nudRotationalSpeedMtm");
+            this.nudRotationalSpeedMtm.Name = "nudRotationalSpeedMtm";
             this.nudRotationalSpeedMtm.Size = new System.Drawing.Size(66, 20);
             this.nudRotationalSpeedMtm.TabIndex = 3;
             this.nudRotationalSpeedMtm.Value = new decimal(new int[] {
@@ -605,10 +605,10 @@ namespace Servicetool
             this.label16.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label16.Location = new System.Drawing.Point(3, 18);
             this.label16.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label16.Name = ("label16");
+            this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(133, 14);
             this.label16.TabIndex = 2;
-            this.label16.Text = ("Rotational speed [rpm]");
+            this.label16.Text = "Rotational speed [rpm]";
             // 
             // pnlMtmCalculatorBorder2
             // 
@@ -620,7 +620,7 @@ namespace Servicetool
             this.pnlMtmCalculatorBorder2.Controls.Add(this.cmdAddToMtm, 0, 0);
             this.pnlMtmCalculatorBorder2.Controls.Add(this.cmdCalculatorCalculateMtm, 0, 0);
             this.pnlMtmCalculatorBorder2.Location = new System.Drawing.Point(3, 372);
-            this.pnlMtmCalculatorBorder2.Name = ("pnlMtmCalculatorBorder2");
+            this.pnlMtmCalculatorBorder2.Name = "pnlMtmCalculatorBorder2";
             this.pnlMtmCalculatorBorder2.RowCount = 1;
             this.pnlMtmCalculatorBorder2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 100F));
             this.pnlMtmCalculatorBorder2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 100F));
@@ -633,12 +633,12 @@ namespace Servicetool
             this.cmdAddToMtm.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmdAddToMtm.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmdAddToMtm.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.cmdAddToMtm.Location = new System.Drawing.Point(118, this.imageMargin);
-            this.cmdAddToMtm.Margin = new System.Windows.Forms.Padding(0, this.imageMargin, 0, 0);
-            this.cmdAddToMtm.Name = ("cmdAddToMtm");
+            this.cmdAddToMtm.Location = new System.Drawing.Point(118, 10);
+            this.cmdAddToMtm.Margin = new System.Windows.Forms.Padding(0, 10, 0, 0);
+            this.cmdAddToMtm.Name = "cmdAddToMtm";
             this.cmdAddToMtm.Size = new System.Drawing.Size(170, 30);
             this.cmdAddToMtm.TabIndex = 6;
-            this.cmdAddToMtm.Text = ("Apply calculated values");
+            this.cmdAddToMtm.Text = "Apply calculated values";
             this.cmdAddToMtm.UseVisualStyleBackColor = false;
             this.cmdAddToMtm.Click += new System.EventHandler(this.cmdAddToMtm_Click);
             // 
@@ -648,12 +648,12 @@ namespace Servicetool
             this.cmdCalculatorCalculateMtm.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmdCalculatorCalculateMtm.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmdCalculatorCalculateMtm.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.cmdCalculatorCalculateMtm.Location = new System.Drawing.Point(0, this.imageMargin);
-            this.cmdCalculatorCalculateMtm.Margin = new System.Windows.Forms.Padding(0, this.imageMargin, 0, 0);
-            this.cmdCalculatorCalculateMtm.Name = ("cmdCalculatorCalculateMtm");
+            this.cmdCalculatorCalculateMtm.Location = new System.Drawing.Point(0, 10);
+            this.cmdCalculatorCalculateMtm.Margin = new System.Windows.Forms.Padding(0, 10, 0, 0);
+            this.cmdCalculatorCalculateMtm.Name = "cmdCalculatorCalculateMtm";
             this.cmdCalculatorCalculateMtm.Size = new System.Drawing.Size(110, 30);
             this.cmdCalculatorCalculateMtm.TabIndex = 5;
-            this.cmdCalculatorCalculateMtm.Text = ("Calculate");
+            this.cmdCalculatorCalculateMtm.Text = "Calculate";
             this.cmdCalculatorCalculateMtm.UseVisualStyleBackColor = false;
             this.cmdCalculatorCalculateMtm.Click += new System.EventHandler(this.cmdCalculatorCalculateMtm_Click);
             // 
@@ -665,7 +665,7 @@ namespace Servicetool
             this.tableLayoutPanel25.Controls.Add(this.lblLearnMoreAboutCalcMtm, 1, 0);
             this.tableLayoutPanel25.Controls.Add(this.label15, 0, 0);
             this.tableLayoutPanel25.Location = new System.Drawing.Point(3, 152);
-            this.tableLayoutPanel25.Name = ("tableLayoutPanel25");
+            this.tableLayoutPanel25.Name = "tableLayoutPanel25";
             this.tableLayoutPanel25.RowCount = 1;
             this.tableLayoutPanel25.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel25.Size = new System.Drawing.Size(349, 57);
@@ -678,10 +678,10 @@ namespace Servicetool
             this.lblLearnMoreAboutCalcMtm.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLearnMoreAboutCalcMtm.Location = new System.Drawing.Point(177, 34);
             this.lblLearnMoreAboutCalcMtm.Margin = new System.Windows.Forms.Padding(3, 25, 3, 0);
-            this.lblLearnMoreAboutCalcMtm.Name = ("lblLearnMoreAboutCalcMtm");
+            this.lblLearnMoreAboutCalcMtm.Name = "lblLearnMoreAboutCalcMtm";
             this.lblLearnMoreAboutCalcMtm.Size = new System.Drawing.Size(165, 14);
             this.lblLearnMoreAboutCalcMtm.TabIndex = 7;
-            this.lblLearnMoreAboutCalcMtm.Text = ("Learn more about calculation");
+            this.lblLearnMoreAboutCalcMtm.Text = "Learn more about calculation";
             this.toolTipCalculations.SetToolTip(this.lblLearnMoreAboutCalcMtm, "Deze tekst wordt niet afgedrukt");
             // 
             // label15
@@ -691,20 +691,20 @@ namespace Servicetool
             this.label15.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label15.Location = new System.Drawing.Point(3, 34);
             this.label15.Margin = new System.Windows.Forms.Padding(3, 25, 3, 0);
-            this.label15.Name = ("label15");
+            this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(68, 14);
             this.label15.TabIndex = 13;
-            this.label15.Text = ("Calculator");
+            this.label15.Text = "Calculator";
             // 
             // tabCip
             // 
             this.tabCip.Controls.Add(this.pnlCip);
             this.tabCip.Location = new System.Drawing.Point(4, 22);
-            this.tabCip.Name = ("tabCip");
+            this.tabCip.Name = "tabCip";
             this.tabCip.Padding = new System.Windows.Forms.Padding(3);
             this.tabCip.Size = new System.Drawing.Size(717, 478);
             this.tabCip.TabIndex = 2;
-            this.tabCip.Text = ("CIP");
+            this.tabCip.Text = "CIP";
             this.tabCip.UseVisualStyleBackColor = true;
             // 
             // pnlCip
@@ -721,7 +721,7 @@ namespace Servicetool
             this.pnlCip.Controls.Add(this.tableLayoutPanel24, 0, 3);
             this.pnlCip.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlCip.Location = new System.Drawing.Point(3, 3);
-            this.pnlCip.Name = ("pnlCip");
+            this.pnlCip.Name = "pnlCip";
             this.pnlCip.RowCount = 6;
             this.pnlCip.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
             this.pnlCip.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -741,13 +741,13 @@ namespace Servicetool
             this.pnlCipAlarmDefinition.Controls.Add(this.pnlCipNumberOfIncidents, 0, 0);
             this.pnlCipAlarmDefinition.Location = new System.Drawing.Point(355, 40);
             this.pnlCipAlarmDefinition.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipAlarmDefinition.Name = ("pnlCipAlarmDefinition");
+            this.pnlCipAlarmDefinition.Name = "pnlCipAlarmDefinition";
             this.pnlCipAlarmDefinition.RowCount = 2;
             this.pnlCip.SetRowSpan(this.pnlCipAlarmDefinition, 2);
             this.pnlCipAlarmDefinition.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlCipAlarmDefinition.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlCipAlarmDefinition.Size = new System.Drawing.Size(340, 108);
-            this.pnlCipAlarmDefinition.TabIndex = this.imageMargin;
+            this.pnlCipAlarmDefinition.TabIndex = 10;
             // 
             // pnlCipWithinTime
             // 
@@ -759,7 +759,7 @@ namespace Servicetool
             this.pnlCipWithinTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlCipWithinTime.Location = new System.Drawing.Point(1, 52);
             this.pnlCipWithinTime.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipWithinTime.Name = ("pnlCipWithinTime");
+            this.pnlCipWithinTime.Name = "pnlCipWithinTime";
             this.pnlCipWithinTime.RowCount = 1;
             this.pnlCipWithinTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 55F));
             this.pnlCipWithinTime.Size = new System.Drawing.Size(338, 55);
@@ -771,10 +771,10 @@ namespace Servicetool
             this.lblCipWithinTimeUnits.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCipWithinTimeUnits.Location = new System.Drawing.Point(3, 18);
             this.lblCipWithinTimeUnits.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.lblCipWithinTimeUnits.Name = ("lblCipWithinTimeUnits");
+            this.lblCipWithinTimeUnits.Name = "lblCipWithinTimeUnits";
             this.lblCipWithinTimeUnits.Size = new System.Drawing.Size(99, 14);
             this.lblCipWithinTimeUnits.TabIndex = 1;
-            this.lblCipWithinTimeUnits.Text = ("Within time [ms]");
+            this.lblCipWithinTimeUnits.Text = "Within time [ms]";
             // 
             // numCipWithinTime
             // 
@@ -790,7 +790,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.numCipWithinTime.Name = ("numCipWithinTime");
+            this.numCipWithinTime.Name = "numCipWithinTime";
             this.numCipWithinTime.Size = new System.Drawing.Size(66, 20);
             this.numCipWithinTime.TabIndex = 2;
             this.numCipWithinTime.Value = new decimal(new int[] {
@@ -809,7 +809,7 @@ namespace Servicetool
             this.pnlCipNumberOfIncidents.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlCipNumberOfIncidents.Location = new System.Drawing.Point(1, 1);
             this.pnlCipNumberOfIncidents.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipNumberOfIncidents.Name = ("pnlCipNumberOfIncidents");
+            this.pnlCipNumberOfIncidents.Name = "pnlCipNumberOfIncidents";
             this.pnlCipNumberOfIncidents.RowCount = 1;
             this.pnlCipNumberOfIncidents.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlCipNumberOfIncidents.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -822,10 +822,10 @@ namespace Servicetool
             this.label25.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label25.Location = new System.Drawing.Point(3, 18);
             this.label25.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label25.Name = ("label25");
+            this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(117, 14);
             this.label25.TabIndex = 1;
-            this.label25.Text = ("Number of incidents");
+            this.label25.Text = "Number of incidents";
             // 
             // numCipNumIncidents
             // 
@@ -841,7 +841,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.numCipNumIncidents.Name = ("numCipNumIncidents");
+            this.numCipNumIncidents.Name = "numCipNumIncidents";
             this.numCipNumIncidents.Size = new System.Drawing.Size(66, 20);
             this.numCipNumIncidents.TabIndex = 2;
             this.numCipNumIncidents.Value = new decimal(new int[] {
@@ -854,25 +854,25 @@ namespace Servicetool
             // 
             this.label26.AutoSize = true;
             this.label26.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label26.Location = new System.Drawing.Point(3, this.imageMargin);
-            this.label26.Margin = new System.Windows.Forms.Padding(3, this.imageMargin, 3, 0);
-            this.label26.Name = ("label26");
-            this.label26.Padding = new System.Windows.Forms.Padding(0, this.imageMargin, 0, 0);
+            this.label26.Location = new System.Drawing.Point(3, 10);
+            this.label26.Margin = new System.Windows.Forms.Padding(3, 10, 3, 0);
+            this.label26.Name = "label26";
+            this.label26.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
             this.label26.Size = new System.Drawing.Size(121, 24);
             this.label26.TabIndex = 6;
-            this.label26.Text = ("Incident definition");
+            this.label26.Text = "Incident definition";
             // 
             // label27
             // 
             this.label27.AutoSize = true;
             this.label27.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label27.Location = new System.Drawing.Point(358, this.imageMargin);
-            this.label27.Margin = new System.Windows.Forms.Padding(3, this.imageMargin, 3, 0);
-            this.label27.Name = ("label27");
-            this.label27.Padding = new System.Windows.Forms.Padding(0, this.imageMargin, 0, 0);
+            this.label27.Location = new System.Drawing.Point(358, 10);
+            this.label27.Margin = new System.Windows.Forms.Padding(3, 10, 3, 0);
+            this.label27.Name = "label27";
+            this.label27.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
             this.label27.Size = new System.Drawing.Size(105, 24);
             this.label27.TabIndex = 7;
-            this.label27.Text = ("Alarm definition");
+            this.label27.Text = "Alarm definition";
             // 
             // pnlCipIncidentDefinition
             // 
@@ -883,7 +883,7 @@ namespace Servicetool
             this.pnlCipIncidentDefinition.Controls.Add(this.pnlCipDetectionLevel, 0, 0);
             this.pnlCipIncidentDefinition.Location = new System.Drawing.Point(0, 40);
             this.pnlCipIncidentDefinition.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipIncidentDefinition.Name = ("pnlCipIncidentDefinition");
+            this.pnlCipIncidentDefinition.Name = "pnlCipIncidentDefinition";
             this.pnlCipIncidentDefinition.RowCount = 2;
             this.pnlCip.SetRowSpan(this.pnlCipIncidentDefinition, 2);
             this.pnlCipIncidentDefinition.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -901,7 +901,7 @@ namespace Servicetool
             this.pnlCipMinimumDetectionTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlCipMinimumDetectionTime.Location = new System.Drawing.Point(1, 52);
             this.pnlCipMinimumDetectionTime.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipMinimumDetectionTime.Name = ("pnlCipMinimumDetectionTime");
+            this.pnlCipMinimumDetectionTime.Name = "pnlCipMinimumDetectionTime";
             this.pnlCipMinimumDetectionTime.RowCount = 1;
             this.pnlCipMinimumDetectionTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 54F));
             this.pnlCipMinimumDetectionTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 54F));
@@ -914,10 +914,10 @@ namespace Servicetool
             this.label28.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label28.Location = new System.Drawing.Point(3, 18);
             this.label28.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label28.Name = ("label28");
+            this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(168, 14);
             this.label28.TabIndex = 1;
-            this.label28.Text = ("Minimum detection time [ms]");
+            this.label28.Text = "Minimum detection time [ms]";
             // 
             // numCipDetTime
             // 
@@ -929,11 +929,11 @@ namespace Servicetool
             0,
             0});
             this.numCipDetTime.Minimum = new decimal(new int[] {
-            this.imageMargin,
+            10,
             0,
             0,
             0});
-            this.numCipDetTime.Name = ("numCipDetTime");
+            this.numCipDetTime.Name = "numCipDetTime";
             this.numCipDetTime.Size = new System.Drawing.Size(66, 20);
             this.numCipDetTime.TabIndex = 2;
             this.numCipDetTime.Value = new decimal(new int[] {
@@ -952,7 +952,7 @@ namespace Servicetool
             this.pnlCipDetectionLevel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlCipDetectionLevel.Location = new System.Drawing.Point(1, 1);
             this.pnlCipDetectionLevel.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipDetectionLevel.Name = ("pnlCipDetectionLevel");
+            this.pnlCipDetectionLevel.Name = "pnlCipDetectionLevel";
             this.pnlCipDetectionLevel.RowCount = 1;
             this.pnlCipDetectionLevel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlCipDetectionLevel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -965,10 +965,10 @@ namespace Servicetool
             this.label29.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label29.Location = new System.Drawing.Point(3, 18);
             this.label29.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label29.Name = ("label29");
+            this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(111, 14);
             this.label29.TabIndex = 1;
-            this.label29.Text = ("Detection level [Ω]");
+            this.label29.Text = "Detection level [Ω]";
             // 
             // numCipLevel
             // 
@@ -979,11 +979,11 @@ namespace Servicetool
             0,
             0,
             0});
-            this.numCipLevel.Name = ("numCipLevel");
+            this.numCipLevel.Name = "numCipLevel";
             this.numCipLevel.Size = new System.Drawing.Size(66, 20);
             this.numCipLevel.TabIndex = 2;
             this.numCipLevel.Value = new decimal(new int[] {
-            this.imageMargin,
+            10,
             0,
             0,
             0});
@@ -1002,7 +1002,7 @@ namespace Servicetool
             this.pnlCipCalculatorBorder1.Controls.Add(this.pnlCipCalcRotationalSpeed, 0, 0);
             this.pnlCipCalculatorBorder1.Location = new System.Drawing.Point(0, 212);
             this.pnlCipCalculatorBorder1.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipCalculatorBorder1.Name = ("pnlCipCalculatorBorder1");
+            this.pnlCipCalculatorBorder1.Name = "pnlCipCalculatorBorder1";
             this.pnlCipCalculatorBorder1.RowCount = 3;
             this.pnlCipCalculatorBorder1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.pnlCipCalculatorBorder1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -1019,7 +1019,7 @@ namespace Servicetool
             this.pnlCipCalcNumberOfRevolutions.Controls.Add(this.label30, 0, 0);
             this.pnlCipCalcNumberOfRevolutions.Location = new System.Drawing.Point(1, 103);
             this.pnlCipCalcNumberOfRevolutions.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipCalcNumberOfRevolutions.Name = ("pnlCipCalcNumberOfRevolutions");
+            this.pnlCipCalcNumberOfRevolutions.Name = "pnlCipCalcNumberOfRevolutions";
             this.pnlCipCalcNumberOfRevolutions.RowCount = 1;
             this.pnlCipCalcNumberOfRevolutions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 53F));
             this.pnlCipCalcNumberOfRevolutions.Size = new System.Drawing.Size(345, 53);
@@ -1039,7 +1039,7 @@ namespace Servicetool
             0,
             0,
             0});
-            this.nudNumberOfRevolutionsCip.Name = ("nudNumberOfRevolutionsCip");
+            this.nudNumberOfRevolutionsCip.Name = "nudNumberOfRevolutionsCip";
             this.nudNumberOfRevolutionsCip.Size = new System.Drawing.Size(66, 20);
             this.nudNumberOfRevolutionsCip.TabIndex = 3;
             this.nudNumberOfRevolutionsCip.Value = new decimal(new int[] {
@@ -1054,10 +1054,10 @@ namespace Servicetool
             this.label30.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label30.Location = new System.Drawing.Point(3, 18);
             this.label30.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
-            this.label30.Name = ("label30");
+            this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(128, 14);
             this.label30.TabIndex = 2;
-            this.label30.Text = ("Number of revolutions");
+            this.label30.Text = "Number of revolutions";
             // 
             // pnlCipCalcWithinTime
             // 
@@ -1068,7 +1068,7 @@ namespace Servicetool
             this.pnlCipCalcWithinTime.Controls.Add(this.label32, 0, 0);
             this.pnlCipCalcWithinTime.Location = new System.Drawing.Point(347, 52);
             this.pnlCipCalcWithinTime.Margin = new System.Windows.Forms.Padding(0);
-            this.pnlCipCalcWithinTime.Name = ("pnlCipCalcWithinTime");
+            this.pnlCipCalcWithinTime.Name = "pnlCipCalcWithinTime";
             this.pnlCipCalcWithinTime.RowCount = 1;
             this.pnlCipCalcWithinTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.pnlCipCalcWithinTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -1081,10 +1081,10 @@ namespace Servicetool
             this.lblCalculatedWithinTimeCip.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCalculatedWithinTimeCip.Location = new System.Drawing.Point(270, 18);
             this.lblCalculatedWithinTimeCip.Margin = new System.Windows.Forms.Padding(3, 18, 3, 3);
-            this.lblCalculatedWithinTimeCip.Name = ("lblCalculatedWithinTimeCip");
+            this.lblCalculatedWithinTimeCip.Name = "lblCalculatedWithinTimeCip";
             this.lblCalculatedWithinTimeCip.Size = new System.Drawing.Size(35, 13);
             this.lblCalculatedWithinTimeCip.TabIndex = 3;
-            this.lblCalculatedWithinTimeCip.Text = ("... ms");
+            this.lblCalculatedWithinTimeCip.Text = "... ms";
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -682,7 +682,7 @@ namespace Servicetool
             tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             tableLayoutPanel2.Size = new System.Drawing.Size(340, 100);
-            tableLayoutPanel2.TabIndex = imageMargin;
+            tableLayoutPanel2.TabIndex = 10;
             // 
             // tableLayoutPanel3
             // 
@@ -764,10 +764,10 @@ namespace Servicetool
             // 
             label42.AutoSize = true;
             label42.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            label42.Location = new System.Drawing.Point(3, imageMargin);
-            label42.Margin = new System.Windows.Forms.Padding(3, imageMargin, 3, 0);
+            label42.Location = new System.Drawing.Point(3, 10);
+            label42.Margin = new System.Windows.Forms.Padding(3, 10, 3, 0);
             label42.Name = "label42";
-            label42.Padding = new System.Windows.Forms.Padding(0, imageMargin, 0, 0);
+            label42.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
             label42.Size = new System.Drawing.Size(95, 24);
             label42.TabIndex = 6;
             label42.Text = "Alarm monitor";

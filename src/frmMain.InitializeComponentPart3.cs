@@ -7,7 +7,7 @@ namespace Servicetool
 	public partial class frmMain : Form
 	{
 		/// <summary>
-		/// Lays out CIP, contamination, logger and settings tabs; set imageMargin before calling.
+		/// Lays out CIP, contamination, logger and settings tabs.
 		/// </summary>
 		private void InitializeComponentPart3()
 		{
@@ -156,8 +156,8 @@ namespace Servicetool
 			this.cmdAddToCip.FlatStyle = FlatStyle.Flat;
 			this.cmdAddToCip.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdAddToCip.ForeColor = SystemColors.ControlText;
-			this.cmdAddToCip.Location = new Point(118, this.imageMargin);
-			this.cmdAddToCip.Margin = new Padding(0, this.imageMargin, 0, 0);
+			this.cmdAddToCip.Location = new Point(118, 10);
+			this.cmdAddToCip.Margin = new Padding(0, 10, 0, 0);
 			this.cmdAddToCip.Name = "cmdAddToCip";
 			this.cmdAddToCip.Size = new Size(170, 30);
 			this.cmdAddToCip.TabIndex = 6;
@@ -168,8 +168,8 @@ namespace Servicetool
 			this.cmdCalculatorCalculateCip.FlatStyle = FlatStyle.Flat;
 			this.cmdCalculatorCalculateCip.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdCalculatorCalculateCip.ForeColor = SystemColors.ControlText;
-			this.cmdCalculatorCalculateCip.Location = new Point(0, this.imageMargin);
-			this.cmdCalculatorCalculateCip.Margin = new Padding(0, this.imageMargin, 0, 0);
+			this.cmdCalculatorCalculateCip.Location = new Point(0, 10);
+			this.cmdCalculatorCalculateCip.Margin = new Padding(0, 10, 0, 0);
 			this.cmdCalculatorCalculateCip.Name = "cmdCalculatorCalculateCip";
 			this.cmdCalculatorCalculateCip.Size = new Size(110, 30);
 			this.cmdCalculatorCalculateCip.TabIndex = 5;
@@ -260,10 +260,10 @@ namespace Servicetool
 			this.pnlContamination.TabIndex = 3;
 			this.label41.AutoSize = true;
 			this.label41.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.label41.Location = new Point(3, this.imageMargin);
-			this.label41.Margin = new Padding(3, this.imageMargin, 3, 0);
+			this.label41.Location = new Point(3, 10);
+			this.label41.Margin = new Padding(3, 10, 3, 0);
 			this.label41.Name = "label41";
-			this.label41.Padding = new Padding(0, this.imageMargin, 0, 0);
+			this.label41.Padding = new Padding(0, 10, 0, 0);
 			this.label41.Size = new Size(105, 24);
 			this.label41.TabIndex = 6;
 			this.label41.Text = "Alarm definition";
@@ -499,7 +499,7 @@ namespace Servicetool
 			this.cmdUpdateFromFile.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdUpdateFromFile.ForeColor = SystemColors.ControlText;
 			this.cmdUpdateFromFile.Location = new Point(15, 53);
-			this.cmdUpdateFromFile.Margin = new Padding(0, this.imageMargin, 0, 0);
+			this.cmdUpdateFromFile.Margin = new Padding(0, 10, 0, 0);
 			this.cmdUpdateFromFile.Name = "cmdUpdateFromFile";
 			this.cmdUpdateFromFile.Size = new Size(193, 30);
 			this.cmdUpdateFromFile.TabIndex = 87;
@@ -511,8 +511,8 @@ namespace Servicetool
 			this.cmdUpdate.FlatStyle = FlatStyle.Flat;
 			this.cmdUpdate.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdUpdate.ForeColor = SystemColors.ControlText;
-			this.cmdUpdate.Location = new Point(15, this.imageMargin);
-			this.cmdUpdate.Margin = new Padding(0, this.imageMargin, 0, 0);
+			this.cmdUpdate.Location = new Point(15, 10);
+			this.cmdUpdate.Margin = new Padding(0, 10, 0, 0);
 			this.cmdUpdate.Name = "cmdUpdate";
 			this.cmdUpdate.Size = new Size(193, 30);
 			this.cmdUpdate.TabIndex = 86;
@@ -603,8 +603,8 @@ namespace Servicetool
 			this.cmdGetLoggedDataFromFile.FlatStyle = FlatStyle.Flat;
 			this.cmdGetLoggedDataFromFile.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdGetLoggedDataFromFile.ForeColor = SystemColors.ControlText;
-			this.cmdGetLoggedDataFromFile.Location = new Point(217, this.imageMargin);
-			this.cmdGetLoggedDataFromFile.Margin = new Padding(0, this.imageMargin, 0, 0);
+			this.cmdGetLoggedDataFromFile.Location = new Point(217, 10);
+			this.cmdGetLoggedDataFromFile.Margin = new Padding(0, 10, 0, 0);
 			this.cmdGetLoggedDataFromFile.Name = "cmdGetLoggedDataFromFile";
 			this.cmdGetLoggedDataFromFile.Size = new Size(200, 27);
 			this.cmdGetLoggedDataFromFile.TabIndex = 93;
@@ -615,8 +615,8 @@ namespace Servicetool
 			this.cmdGetRecords.FlatStyle = FlatStyle.Flat;
 			this.cmdGetRecords.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdGetRecords.ForeColor = SystemColors.ControlText;
-			this.cmdGetRecords.Location = new Point(0, this.imageMargin);
-			this.cmdGetRecords.Margin = new Padding(0, this.imageMargin, 0, 0);
+			this.cmdGetRecords.Location = new Point(0, 10);
+			this.cmdGetRecords.Margin = new Padding(0, 10, 0, 0);
 			this.cmdGetRecords.Name = "cmdGetRecords";
 			this.cmdGetRecords.Size = new Size(200, 27);
 			this.cmdGetRecords.TabIndex = 92;
@@ -643,7 +643,7 @@ namespace Servicetool
 			this.cmdLoggerCancel.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.cmdLoggerCancel.ForeColor = SystemColors.ControlText;
 			this.cmdLoggerCancel.Location = new Point(592, 445);
-			this.cmdLoggerCancel.Margin = new Padding(0, this.imageMargin, 0, 0);
+			this.cmdLoggerCancel.Margin = new Padding(0, 10, 0, 0);
 			this.cmdLoggerCancel.Name = "cmdLoggerCancel";
 			this.cmdLoggerCancel.Size = new Size(119, 27);
 			this.cmdLoggerCancel.TabIndex = 97;
@@ -681,10 +681,10 @@ namespace Servicetool
 			this.tableLayoutPanel11.TabIndex = 3;
 			this.label52.AutoSize = true;
 			this.label52.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.label52.Location = new Point(3, this.imageMargin);
-			this.label52.Margin = new Padding(3, this.imageMargin, 3, 0);
+			this.label52.Location = new Point(3, 10);
+			this.label52.Margin = new Padding(3, 10, 3, 0);
 			this.label52.Name = "label52";
-			this.label52.Padding = new Padding(0, this.imageMargin, 0, 0);
+			this.label52.Padding = new Padding(0, 10, 0, 0);
 			this.label52.Size = new Size(121, 24);
 			this.label52.TabIndex = 6;
 			this.label52.Text = "Incident definition";

@@ -228,8 +228,8 @@ namespace Servicetool
             this.cmdCalibrateWiring.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmdCalibrateWiring.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmdCalibrateWiring.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.cmdCalibrateWiring.Location = new System.Drawing.Point(3, imageMargin);
-            this.cmdCalibrateWiring.Margin = new System.Windows.Forms.Padding(3, imageMargin, 0, 0);
+            this.cmdCalibrateWiring.Location = new System.Drawing.Point(3, 10);
+            this.cmdCalibrateWiring.Margin = new System.Windows.Forms.Padding(3, 10, 0, 0);
             this.cmdCalibrateWiring.Name = "cmdCalibrateWiring";
             this.cmdCalibrateWiring.Size = new System.Drawing.Size(200, 30);
             this.cmdCalibrateWiring.TabIndex = 13;
@@ -246,7 +246,7 @@ namespace Servicetool
             this.label60.Margin = new System.Windows.Forms.Padding(3, 18, 3, 0);
             this.label60.Name = "label60";
             this.label60.Size = new System.Drawing.Size(36, 14);
-            this.label60.TabIndex = imageMargin;
+            this.label60.TabIndex = 10;
             this.label60.Text = "Note";
             // 
             // tableLayoutPanel26
@@ -268,8 +268,8 @@ namespace Servicetool
             this.cmdResetToFactorySettings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmdResetToFactorySettings.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmdResetToFactorySettings.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.cmdResetToFactorySettings.Location = new System.Drawing.Point(3, imageMargin);
-            this.cmdResetToFactorySettings.Margin = new System.Windows.Forms.Padding(3, imageMargin, 0, 0);
+            this.cmdResetToFactorySettings.Location = new System.Drawing.Point(3, 10);
+            this.cmdResetToFactorySettings.Margin = new System.Windows.Forms.Padding(3, 10, 0, 0);
             this.cmdResetToFactorySettings.Name = "cmdResetToFactorySettings";
             this.cmdResetToFactorySettings.Size = new System.Drawing.Size(200, 30);
             this.cmdResetToFactorySettings.TabIndex = 13;
@@ -328,7 +328,7 @@ namespace Servicetool
             this.labelCopyright.AutoSize = true;
             this.labelCopyright.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelCopyright.Location = new System.Drawing.Point(3, 80);
-            this.labelCopyright.Margin = new System.Windows.Forms.Padding(3, imageMargin, 3, 0);
+            this.labelCopyright.Margin = new System.Windows.Forms.Padding(3, 10, 3, 0);
             this.labelCopyright.Name = "labelCopyright";
             this.labelCopyright.Size = new System.Drawing.Size(13, 16);
             this.labelCopyright.TabIndex = 3;
@@ -339,7 +339,7 @@ namespace Servicetool
             this.labelVersion.AutoSize = true;
             this.labelVersion.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelVersion.Location = new System.Drawing.Point(3, 45);
-            this.labelVersion.Margin = new System.Windows.Forms.Padding(3, imageMargin, 3, 0);
+            this.labelVersion.Margin = new System.Windows.Forms.Padding(3, 10, 3, 0);
             this.labelVersion.Name = "labelVersion";
             this.labelVersion.Size = new System.Drawing.Size(13, 16);
             this.labelVersion.TabIndex = 2;
@@ -387,7 +387,7 @@ namespace Servicetool
             // 
             this.picAboutImage.Image = global::Servicetool.Properties.Resources.RID_3_0_0037_v2_crop;
             this.picAboutImage.Location = new System.Drawing.Point(351, 11);
-            this.picAboutImage.Margin = new System.Windows.Forms.Padding(imageMargin, 11, imageMargin, 11);
+            this.picAboutImage.Margin = new System.Windows.Forms.Padding(10, 11, 10, 11);
             this.picAboutImage.Name = "picAboutImage";
             this.picAboutImage.Size = new System.Drawing.Size(350, 450);
             this.picAboutImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -468,7 +468,7 @@ namespace Servicetool
             // picRealTimeMonitor
             // 
             this.picRealTimeMonitor.Image = global::Servicetool.Properties.Resources.Nav_Link___Realtime___active;
-            this.picRealTimeMonitor.Location = new System.Drawing.Point(imageMargin, 70);
+            this.picRealTimeMonitor.Location = new System.Drawing.Point(10, 70);
             this.picRealTimeMonitor.Margin = new System.Windows.Forms.Padding(0);
             this.picRealTimeMonitor.Name = "picRealTimeMonitor";
             this.picRealTimeMonitor.Size = new System.Drawing.Size(280, 40);
@@ -481,7 +481,7 @@ namespace Servicetool
             // picMetalToMetalAlarm
             // 
             this.picMetalToMetalAlarm.Image = global::Servicetool.Properties.Resources.Nav_Link___Mtm__;
-            this.picMetalToMetalAlarm.Location = new System.Drawing.Point(imageMargin, 120);
+            this.picMetalToMetalAlarm.Location = new System.Drawing.Point(10, 120);
             this.picMetalToMetalAlarm.Margin = new System.Windows.Forms.Padding(0);
             this.picMetalToMetalAlarm.Name = "picMetalToMetalAlarm";
             this.picMetalToMetalAlarm.Size = new System.Drawing.Size(280, 40);
@@ -494,7 +494,7 @@ namespace Servicetool
             // picCipAlarm
             // 
             this.picCipAlarm.Image = global::Servicetool.Properties.Resources.Nav_Link___Cip__;
-            this.picCipAlarm.Location = new System.Drawing.Point(imageMargin, 170);
+            this.picCipAlarm.Location = new System.Drawing.Point(10, 170);
             this.picCipAlarm.Margin = new System.Windows.Forms.Padding(0);
             this.picCipAlarm.Name = "picCipAlarm";
             this.picCipAlarm.Size = new System.Drawing.Size(280, 40);
@@ -507,7 +507,7 @@ namespace Servicetool
             // picContaminationAlarm
             // 
             this.picContaminationAlarm.Image = global::Servicetool.Properties.Resources.Nav_Link___Contamination__;
-            this.picContaminationAlarm.Location = new System.Drawing.Point(imageMargin, 220);
+            this.picContaminationAlarm.Location = new System.Drawing.Point(10, 220);
             this.picContaminationAlarm.Margin = new System.Windows.Forms.Padding(0);
             this.picContaminationAlarm.Name = "picContaminationAlarm";
             this.picContaminationAlarm.Size = new System.Drawing.Size(280, 40);
@@ -520,11 +520,11 @@ namespace Servicetool
             // picLoggerData
             // 
             this.picLoggerData.Image = global::Servicetool.Properties.Resources.Nav_Link___Logger__;
-            this.picLoggerData.Location = new System.Drawing.Point(imageMargin, 270);
+            this.picLoggerData.Location = new System.Drawing.Point(10, 270);
             this.picLoggerData.Margin = new System.Windows.Forms.Padding(0);
             this.picLoggerData.Name = "picLoggerData";
             this.picLoggerData.Size = new System.Drawing.Size(280, 40);
-            this.picLoggerData.TabIndex = imageMargin;
+            this.picLoggerData.TabIndex = 10;
             this.picLoggerData.TabStop = false;
             this.picLoggerData.Click += new System.EventHandler(this.picLoggerData_Click);
             this.picLoggerData.MouseEnter += new System.EventHandler(this.picLoggerData_MouseEnter);
@@ -533,7 +533,7 @@ namespace Servicetool
             // picGeneralSettings
             // 
             this.picGeneralSettings.Image = global::Servicetool.Properties.Resources.Nav_Link___Settings__;
-            this.picGeneralSettings.Location = new System.Drawing.Point(imageMargin, 320);
+            this.picGeneralSettings.Location = new System.Drawing.Point(10, 320);
             this.picGeneralSettings.Margin = new System.Windows.Forms.Padding(0);
             this.picGeneralSettings.Name = "picGeneralSettings";
             this.picGeneralSettings.Size = new System.Drawing.Size(280, 40);
@@ -546,7 +546,7 @@ namespace Servicetool
             // picAbout
             // 
             this.picAbout.Image = global::Servicetool.Properties.Resources.Nav_Link___about__;
-            this.picAbout.Location = new System.Drawing.Point(imageMargin, 370);
+            this.picAbout.Location = new System.Drawing.Point(10, 370);
             this.picAbout.Margin = new System.Windows.Forms.Padding(0);
             this.picAbout.Name = "picAbout";
             this.picAbout.Size = new System.Drawing.Size(280, 40);
